@@ -34,7 +34,7 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target)
         {
-            (target as GameObject ?? ((Component)target).gameObject).kept = true;
+            ((GameObject)target).kept = true;
         }
 
         // a destroyed object equals null, as in Unity
