@@ -56,7 +56,7 @@ static bool Click(string button)
     return true;
 }
 
-// what the player sees: the scene, each object shown/hidden/gone, each script on/gone, the flags, the fade
+// what the player sees: the scene, each object shown/hidden/gone, each script on/gone, the flags, the fade, the loading icon
 static Dictionary<string, string> Seen()
 {
     var seen = new Dictionary<string, string> { ["scene"] = Player.scene };
@@ -68,6 +68,12 @@ static Dictionary<string, string> Seen()
     for (int i = 0; i < flags.Length; i++)
         seen["flag " + i] = flags[i] ? "set" : "cleared";
     seen["dark"] = FadeManager.Instance.fadeAlpha.ToString("0.00", CultureInfo.InvariantCulture);
+    // the loading icon's turn around Z, read from its rotation, in whole degrees (0 to 359)
+    if (Scenes.scripts.TryGetValue("load_icon", out var icon) && icon != null)
+    {
+        var turn = icon.transform.rotation;
+        seen["icon"] = ((int)System.Math.Round(System.Math.Atan2(turn.z, turn.w) * 360 / System.Math.PI) % 360 + 360) % 360 + "";
+    }
     return seen;
 }
 
@@ -85,7 +91,7 @@ static void Show(Dictionary<string, string> before, Dictionary<string, string> n
     }
     else
     {
-        var changed = now.Where(p => p.Key != "dark" && !p.Key.StartsWith("flag ") && before.TryGetValue(p.Key, out var was) && was != p.Value);
+        var changed = now.Where(p => p.Key != "dark" && p.Key != "icon" && !p.Key.StartsWith("flag ") && before.TryGetValue(p.Key, out var was) && was != p.Value);
         foreach (var p in changed)
             System.Console.WriteLine("  " + p.Key + " " + p.Value);
     }
@@ -95,6 +101,8 @@ static void Show(Dictionary<string, string> before, Dictionary<string, string> n
         if (flags.Any())
             System.Console.WriteLine("  flags " + state + " " + string.Join(" ", flags));
     }
+    if (now.TryGetValue("icon", out var angle))
+        System.Console.WriteLine("  icon " + angle + " degrees");
     if (now["dark"] != "0.00")
         System.Console.WriteLine("  dark " + now["dark"]);
 }
