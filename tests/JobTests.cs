@@ -44,7 +44,7 @@ public class JobTests : Play
         Click(ItemWaku.ITEM_CLOSE);
         Assert.Equal(-2500, Items);
         Assert.DoesNotContain(Enumerable.Range(1, 10), i => Shown("Waku" + i) || Flags[10 + i]);
-        Assert.Equal(new[] { "1", "1", "8", "8", "8" }, Sounds);
+        Assert.Equal(new[] { "1", "1", "8", "8", "8", "8", "8" }, Sounds);
     }
 
     [Fact]

@@ -47,10 +47,12 @@ public class ItemWaku : MonoBehaviour
     {
         if (FlagManager.Instance.flags[11] == false && FlagManager.Instance.flags[1] == true && FlagManager.Instance.flags[21] == false)
         {
+            AudioManager.Instance.PlaySE(8); //SE8番を再生
             ITEM01wakuON();
         }
         else if (FlagManager.Instance.flags[11] == true && FlagManager.Instance.flags[1] == true && FlagManager.Instance.flags[21] == false)
         {
+            AudioManager.Instance.PlaySE(8); //SE8番を再生
             ITEM01wakuOFF();
         }
     }
