@@ -1,4 +1,4 @@
-// The rules that the jobs rest on, one path each.
+// The rules that play rests on, one path each.
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;

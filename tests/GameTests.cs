@@ -1,11 +1,10 @@
-// One test a job of ../shared/JOBS.md, from a new game.
+// One test for each thing the game lets the player do, from a new game.
 using System.Linq;
-using GoogleMobileAds.Api;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-public class JobTests : Play
+public class GameTests : Play
 {
     [Fact]
     public void WalkBetweenRooms()
